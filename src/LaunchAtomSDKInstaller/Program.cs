@@ -16,7 +16,7 @@ namespace PelvaTec.LaunchAtomSDKInstaller
             if (exitCode == 0)
             {
                 var exePath = Helper.Constants.AtomSDKInstallerExeName;
-                Process.Start(new ProcessStartInfo(Path.Combine(Path.GetDirectoryName(Assembly.GetEntryAssembly().Location), exePath)));
+                Process.Start(new ProcessStartInfo(Path.Combine(Path.GetDirectoryName(Assembly.GetEntryAssembly().Location), exePath)))?.Dispose();
             }
 
             return exitCode;

@@ -24,7 +24,7 @@ namespace PelvaTec.ThirdPartyInstallerLauncher
                 // Resolved next to the entry executable, so the current working directory does not
                 // matter.
                 var startInfo = new ProcessStartInfo(Path.Combine(Path.GetDirectoryName(Assembly.GetEntryAssembly().Location), exePath));
-                Process process = Process.Start(startInfo);
+                using Process process = Process.Start(startInfo);
 
                 // Polls once a second rather than blocking a thread on the wait.
                 while (!process.HasExited)
