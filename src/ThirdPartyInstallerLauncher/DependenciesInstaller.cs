@@ -10,12 +10,12 @@ namespace PelvaTec.ThirdPartyInstallerLauncher
     {
         public async Task<int> InstallDependencies()
         {
-            int exitCode = await InatallPelvaTec();
+            int exitCode = await InstallPelvaTec();
             return exitCode;
         }
 
 
-        private async Task<int> InatallPelvaTec()
+        private async Task<int> InstallPelvaTec()
         {
             try
             {
