@@ -10,8 +10,7 @@ namespace PelvaTec.ThirdPartyInstallerLauncher
     {
         public async Task<int> InstallDependencies()
         {
-            int exitCode = await InstallPelvaTec();
-            return exitCode;
+            return await InstallPelvaTec();
         }
 
 
